@@ -1,0 +1,10 @@
+/*
+ * Wraps a single OlxUserData record in its Data property.
+ */
+namespace Obsalin
+{
+    public class OlxUser
+    {
+        public OlxUserData Data { get; set; }
+    }
+}
