@@ -1,0 +1,9 @@
+/*
+ * The settings that a session carries in its Cfg property.
+ */
+namespace Obsalin
+{
+    public class AppSettings
+    {
+    }
+}

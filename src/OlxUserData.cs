@@ -1,0 +1,9 @@
+/*
+ * One user record, wrapped by OlxUser in its Data property.
+ */
+namespace Obsalin
+{
+    public class OlxUserData
+    {
+    }
+}
